@@ -1,0 +1,51 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+
+public class GDPRScript : MonoBehaviour
+{
+    public adcontroll ad;
+
+    public GameObject GDPRMenu;
+
+    private void OnEnable()
+    {
+        // Only a stored 1 skips the menu; a missing key reads as 0 and, like any other value,
+        // shows it again.
+        int dialog_save = PlayerPrefs.GetInt("dialog_save", 0);
+        if (dialog_save == 1)
+        {
+            GDPRMenu.SetActive(false);
+            ad.RunAds();
+
+            // Additive mode keeps this scene loaded alongside the interface.
+            SceneManager.LoadScene("Uiscene", LoadSceneMode.Additive);
+        }
+        else
+        {
+            GDPRMenu.SetActive(true);
+        }
+    }
+
+    void Awake()
+    {
+    }
+
+
+
+    public void GDPRChoice(bool b)
+    {
+        SingletonBase<PlayerData>.Instance.SetNewPlayerToFalse();
+        SingletonBase<PlayerData>.Instance.SetPersonalisedAds(b);
+        int gdprBool = b ? 1 : 0; 
+        PlayerPrefs.SetInt("dialog_save", gdprBool);
+        ad.RunAds();
+
+        GDPRMenu.SetActive(false);
+        SceneManager.LoadScene("Uiscene", LoadSceneMode.Additive);
+    }
+
+    public void Openurl()
+    {
+        Application.OpenURL("https://policy-pages.example");
+    }
+}
