@@ -1,0 +1,4 @@
+public static class GlobalConst
+{
+    public static bool runPersonalAds;
+}
