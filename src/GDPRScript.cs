@@ -15,6 +15,7 @@ public class GDPRScript : MonoBehaviour
         if (dialog_save == 1)
         {
             GDPRMenu.SetActive(false);
+            SingletonBase<PlayerData>.Instance.getPersonalAdsOn();
             ad.RunAds();
 
             // Additive mode keeps this scene loaded alongside the interface.

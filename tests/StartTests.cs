@@ -24,6 +24,7 @@ public class StartTests
 
     [Theory]
     [InlineData("no", true, "=True")]
+    [InlineData("yes", false, "=False")]
     public void ReturningPlayerGetsTheStoredChoice(string choice, bool menuShown, string neverSeen)
     {
         Run(false, choice);
