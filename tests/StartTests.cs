@@ -28,8 +28,8 @@ public class StartTests
     public void ReturningPlayerGetsTheStoredChoice(string choice, bool menuShown, string neverSeen)
     {
         Run(false, choice);
-        var screen = Run(true);
-        Assert.Equal(menuShown, screen.Contains("menu"));
+        var screen = Run(true, "policy");
+        Assert.Equal(menuShown, Regex.IsMatch(screen, "menu|OpenURL"));
         Assert.DoesNotContain(neverSeen, screen);
     }
 
