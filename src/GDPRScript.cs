@@ -37,8 +37,7 @@ public class GDPRScript : MonoBehaviour
     {
         SingletonBase<PlayerData>.Instance.SetNewPlayerToFalse();
         SingletonBase<PlayerData>.Instance.SetPersonalisedAds(b);
-        int gdprBool = b ? 1 : 0; 
-        PlayerPrefs.SetInt("dialog_save", gdprBool);
+        PlayerPrefs.SetInt("dialog_save", 1);
         ad.RunAds();
 
         GDPRMenu.SetActive(false);

@@ -27,6 +27,11 @@ public class Log : MonoBehaviour
 		Application.logMessageReceived += Application_logMessageReceived;
 	}
 
+	void OnDestroy()
+	{
+		Application.logMessageReceived -= Application_logMessageReceived;
+	}
+
 	private void Application_logMessageReceived (string condition, string stackTrace, LogType type)
 	{
 		// UI starts null; string concatenation treats null as empty.

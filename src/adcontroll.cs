@@ -19,8 +19,6 @@ public class adcontroll : MonoBehaviour {
         if(SingletonBase<PlayerData>.Instance.GetNewPlayerState()) {
 
             GDPRMenu.SetActive(true);
-
-            RunAds();
         } else {
 
             SingletonBase<PlayerData>.Instance.getPersonalAdsOn();

@@ -7,7 +7,7 @@ public enum LogType { Log }
 public enum Color { black, white, yellow, red, blue }
 public record struct Rect(float x, float y, float width, float height);
 
-public class GameObject { public bool activeSelf { get; private set; } public void SetActive(bool value) => activeSelf = value; }
+public class GameObject { public bool activeSelf; public void SetActive(bool value) => activeSelf = value; }
 
 public class MonoBehaviour
 {

@@ -19,17 +19,18 @@ public class StartTests
         var screen = Run(false, "yes");
         Assert.Single(Regex.Matches(screen, "menu"));
         Assert.Contains("=True", screen);
+        Assert.DoesNotContain("=False", screen);
         Assert.Contains("Uiscene Additive, SceneManager:LoadScene", screen);
     }
 
     [Theory]
-    [InlineData("no", true, "=True")]
-    [InlineData("yes", false, "=False")]
-    public void ReturningPlayerGetsTheStoredChoice(string choice, bool menuShown, string neverSeen)
+    [InlineData("no", "=True")]
+    [InlineData("yes", "=False")]
+    public void ReturningPlayerGetsTheStoredChoice(string choice, string neverSeen)
     {
         Run(false, choice);
         var screen = Run(true, "policy");
-        Assert.Equal(menuShown, Regex.IsMatch(screen, "menu|OpenURL"));
+        Assert.DoesNotMatch("menu|OpenURL", screen);
         Assert.DoesNotContain(neverSeen, screen);
     }
 
