@@ -11,8 +11,7 @@ public class GDPRScript : MonoBehaviour
     {
         // Only a stored 1 skips the menu; a missing key reads as 0 and, like any other value,
         // shows it again.
-        int dialog_save = PlayerPrefs.GetInt("dialog_save", 0);
-        if (dialog_save == 1)
+        if (PlayerPrefs.GetInt("dialog_save", 0) == 1)
         {
             GDPRMenu.SetActive(false);
             SingletonBase<PlayerData>.Instance.getPersonalAdsOn();
