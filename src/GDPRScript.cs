@@ -32,10 +32,10 @@ public class GDPRScript : MonoBehaviour
 
 
 
-    public void GDPRChoice(bool b)
+    public void GDPRChoice(bool personal)
     {
         SingletonBase<PlayerData>.Instance.SetNewPlayerToFalse();
-        SingletonBase<PlayerData>.Instance.SetPersonalisedAds(b);
+        SingletonBase<PlayerData>.Instance.SetPersonalisedAds(personal);
         PlayerPrefs.SetInt("dialog_save", 1);
         ad.RunAds();
 
